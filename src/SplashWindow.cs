@@ -47,7 +47,7 @@ namespace DiceCheck
             this.AutoScaleDimensions = new SizeF(6f, 13f);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.CausesValidation = false;
-            base.ClientSize = new Size(0x1dc, 80);
+            base.ClientSize = new Size(476, 80);
             this.ControlBox = false;
             base.Controls.Add(this.labelZentaZoSplash);
             this.Font = new Font("Microsoft Sans Serif", 8.35f);
