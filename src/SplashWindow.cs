@@ -7,7 +7,7 @@ namespace DiceCheck
     public class SplashWindow : Form
     {
         private Label labelZentaZoSplash;
-        private System.ComponentModel.Container components;
+        private Container components;
 
         public SplashWindow()
         {
